@@ -47,4 +47,10 @@ namespace Telerik.Windows.Controls
         }
     }
 
+    /// <summary>
+    /// An item of a RadTreeView.
+    /// </summary>
+    public class RadTreeViewItem : TreeViewItem
+    {
+    }
 }
